@@ -492,6 +492,717 @@ namespace MOVIEPLAYERLib
         [System.Runtime.InteropServices.DispId(-552)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        /// <summary>
+        /// The 53 properties keep the DispIds 1 to 53 of _DMoviePlayer. Each accessor is extern with
+        /// InternalCall like the methods, so a get or set is one call to the control.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern double Duration
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern int SoundVolume
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern bool AspectRatio
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern string FileName
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern int VideoHeight
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern int VideoWidth
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern double FrameRate
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern double PlaybackRate
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual extern bool ShowCustomCursor
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern string CursorFileName
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual extern string LicenseKey
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual extern int AudioBalance
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern short ScrollTextPage
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern bool UsePitchTempo
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern bool IsEOFfirstframe
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern bool UseVideoColor
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern short AudioRenderer
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern double StartTime
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern double EndTime
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual extern short ClearFullScreenKey
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern short ClearFullScreenMouseButton
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual extern short ClearFullScreenType
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        public virtual extern bool UseMsWMVParser
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        public virtual extern MYDECODERFILTERTYPE DecoderFilterType
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        public virtual extern bool UseDecoderFilter
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        public virtual extern int AudioBitrate
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        public virtual extern int VideoBitrate
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        public virtual extern int AudioSampleRate
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        public virtual extern short AudioChannels
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        public virtual extern short VideoStreamCount
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        public virtual extern short AudioStreamCount
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        public virtual extern string MediaContainerName
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        public virtual extern string VideoStreamFormat
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        public virtual extern string AudioStreamFormat
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        public virtual extern bool UseVMR9
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        public virtual extern short ExternalRenderer
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        public virtual extern bool UseExternalPlayoutCard
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        public virtual extern bool UseFlashOverlay
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        public virtual extern bool UseVolumeBoost
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        public virtual extern double VolumeGain
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        public virtual extern bool VolumeAutoGain
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
+        public virtual extern bool VolumeNormalize
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
+        public virtual extern bool VolumeVoiceControl
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        public virtual extern bool VolumeExpandStereo
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        public virtual extern bool VolumeNormalizeMatrix
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        public virtual extern short VolumeAudioChannel
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(47)]
+        public virtual extern double ZMZoom
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint ZMSelRectColor
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(49)]
+        public virtual extern short ZMSelRectX
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        public virtual extern short ZMSelRectY
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        public virtual extern short ZMSelRectWidth
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(52)]
+        public virtual extern short ZMSelRectHeight
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(53)]
+        public virtual extern bool UseVideoZoom
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        /// <summary>
+        /// The control's events, one per _DMoviePlayerEvents method. They are extern like the
+        /// members above: the runtime joins each handler to the control.
+        /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_OnCompletedEventHandler OnCompleted;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_DblClickEventHandler DblClick;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_ClickEventHandler Click;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_MouseMoveEventHandler MouseMove;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_MouseDownEventHandler MouseDown;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_MouseUpEventHandler MouseUp;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_OnPlayingEventHandler OnPlaying;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_MouseEnterEventHandler MouseEnter;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_MouseLeaveEventHandler MouseLeave;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_OnStreamingBufferedEventHandler OnStreamingBuffered;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler OnStreamingErrorMsg;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_OnStreamingStatusEventHandler OnStreamingStatus;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_FullScreenKeyUpEventHandler FullScreenKeyUp;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_FullScreenKeyDownEventHandler FullScreenKeyDown;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _DMoviePlayerEvents_SelRectDrawnEventHandler SelRectDrawn;
     }
+    
+    /// <summary>
+    /// The coclass interface: what callers declare and create. CoClass sends "new MoviePlayer()" to
+    /// MoviePlayerClass. It shares the GUID of _DMoviePlayer and adds no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4764E363-C107-4D2E-AEFD-50F8F8122375")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(MoviePlayerClass))]
+    public interface MoviePlayer : _DMoviePlayer, _DMoviePlayerEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// The control's event dispinterface, which the control calls on each sink. Its IID is not in
+    /// these files: the GUID below is a new one made for this assembly, not the control's. The
+    /// mouse events take the stock DispIds (Click -600, DblClick -601, MouseDown -605, MouseMove
+    /// -606, MouseUp -607); the others take 1 to 10.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("458ED4E3-F62B-45EE-B2F8-E16F5162EBC3")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DMoviePlayerEvents
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnCompleted();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-601)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void DblClick();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-600)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Click();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-606)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseMove(short button, short shift, int x, int y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-605)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseDown(short button, short shift, int x, int y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-607)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseUp(short button, short shift, int x, int y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPlaying(double iPos);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseEnter();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseLeave();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnStreamingBuffered(int iBufferSize);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnStreamingErrorMsg([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strErrorMsg);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnStreamingStatus([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strStatus);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void FullScreenKeyUp(short keyCode, short shift);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void FullScreenKeyDown(short keyCode, short shift);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SelRectDrawn();
+    }
+    
+    /// <summary>
+    /// The events of _DMoviePlayerEvents as .NET events, one per method with that method's
+    /// parameters. MoviePlayerClass implements it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _DMoviePlayerEvents_Event
+    {
+        event _DMoviePlayerEvents_OnCompletedEventHandler OnCompleted;
+        
+        event _DMoviePlayerEvents_DblClickEventHandler DblClick;
+        
+        event _DMoviePlayerEvents_ClickEventHandler Click;
+        
+        event _DMoviePlayerEvents_MouseMoveEventHandler MouseMove;
+        
+        event _DMoviePlayerEvents_MouseDownEventHandler MouseDown;
+        
+        event _DMoviePlayerEvents_MouseUpEventHandler MouseUp;
+        
+        event _DMoviePlayerEvents_OnPlayingEventHandler OnPlaying;
+        
+        event _DMoviePlayerEvents_MouseEnterEventHandler MouseEnter;
+        
+        event _DMoviePlayerEvents_MouseLeaveEventHandler MouseLeave;
+        
+        event _DMoviePlayerEvents_OnStreamingBufferedEventHandler OnStreamingBuffered;
+        
+        event _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler OnStreamingErrorMsg;
+        
+        event _DMoviePlayerEvents_OnStreamingStatusEventHandler OnStreamingStatus;
+        
+        event _DMoviePlayerEvents_FullScreenKeyUpEventHandler FullScreenKeyUp;
+        
+        event _DMoviePlayerEvents_FullScreenKeyDownEventHandler FullScreenKeyDown;
+        
+        event _DMoviePlayerEvents_SelRectDrawnEventHandler SelRectDrawn;
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_OnCompletedEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_DblClickEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_ClickEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_MouseMoveEventHandler(short button, short shift, int x, int y);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_MouseDownEventHandler(short button, short shift, int x, int y);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_MouseUpEventHandler(short button, short shift, int x, int y);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_OnPlayingEventHandler(double iPos);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_MouseEnterEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_MouseLeaveEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_OnStreamingBufferedEventHandler(int iBufferSize);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler(string strErrorMsg);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_OnStreamingStatusEventHandler(string strStatus);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_FullScreenKeyUpEventHandler(short keyCode, short shift);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_FullScreenKeyDownEventHandler(short keyCode, short shift);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DMoviePlayerEvents_SelRectDrawnEventHandler();
 }
 #pragma warning restore CS1591

@@ -357,5 +357,453 @@ namespace MOVIEPLAYERLib {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
+        
+        /// <summary>
+        /// Properties take DispIds 1 to 53: the get and the set of one property share its DispId,
+        /// and each goes to the control through IDispatch like the methods above.
+        /// </summary>
+        [DispId(1)]
+        double Duration {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(2)]
+        int SoundVolume {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(3)]
+        bool AspectRatio {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(4)]
+        string FileName {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(5)]
+        int VideoHeight {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(6)]
+        int VideoWidth {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(7)]
+        double FrameRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(8)]
+        double PlaybackRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(9)]
+        bool ShowCustomCursor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(10)]
+        string CursorFileName {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(11)]
+        string LicenseKey {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(12)]
+        int AudioBalance {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(13)]
+        short ScrollTextPage {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(14)]
+        bool UsePitchTempo {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(15)]
+        bool IsEOFfirstframe {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(16)]
+        bool UseVideoColor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(17)]
+        short AudioRenderer {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(18)]
+        double StartTime {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(19)]
+        double EndTime {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(20)]
+        short ClearFullScreenKey {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(21)]
+        short ClearFullScreenMouseButton {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(22)]
+        short ClearFullScreenType {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(23)]
+        bool UseMsWMVParser {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(24)]
+        MYDECODERFILTERTYPE DecoderFilterType {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(25)]
+        bool UseDecoderFilter {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(26)]
+        int AudioBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(27)]
+        int VideoBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(28)]
+        int AudioSampleRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(29)]
+        short AudioChannels {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(30)]
+        short VideoStreamCount {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(31)]
+        short AudioStreamCount {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(32)]
+        string MediaContainerName {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(33)]
+        string VideoStreamFormat {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(34)]
+        string AudioStreamFormat {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(35)]
+        bool UseVMR9 {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(36)]
+        short ExternalRenderer {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(37)]
+        bool UseExternalPlayoutCard {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(38)]
+        bool UseFlashOverlay {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(39)]
+        bool UseVolumeBoost {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(40)]
+        double VolumeGain {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(41)]
+        bool VolumeAutoGain {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(42)]
+        bool VolumeNormalize {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(43)]
+        bool VolumeVoiceControl {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(44)]
+        bool VolumeExpandStereo {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(45)]
+        bool VolumeNormalizeMatrix {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(46)]
+        short VolumeAudioChannel {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(47)]
+        double ZMZoom {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(48)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint ZMSelRectColor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(49)]
+        short ZMSelRectX {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(50)]
+        short ZMSelRectY {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(51)]
+        short ZMSelRectWidth {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(52)]
+        short ZMSelRectHeight {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(53)]
+        bool UseVideoZoom {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+    }
+    
+    /// <summary>
+    /// The type of DecoderFilterType. No member of it is named in these files, so it declares
+    /// none: a value goes between the control and its caller as it is.
+    /// </summary>
+    public enum MYDECODERFILTERTYPE {
     }
 }
