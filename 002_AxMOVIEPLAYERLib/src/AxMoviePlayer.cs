@@ -2716,4 +2716,244 @@ namespace AxMOVIEPLAYERLib
             }
         }
     }
+
+    /// <summary>
+    /// Arguments of one of the control's events: a public field for each parameter the control
+    /// sent, set by the constructor in the order the control sends them.
+    /// </summary>
+    public class _DMoviePlayerEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public _DMoviePlayerEvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void _DMoviePlayerEvents_MouseMoveEventHandler(object sender, _DMoviePlayerEvents_MouseMoveEvent e);
+
+    public class _DMoviePlayerEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public _DMoviePlayerEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void _DMoviePlayerEvents_MouseDownEventHandler(object sender, _DMoviePlayerEvents_MouseDownEvent e);
+
+    public class _DMoviePlayerEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public _DMoviePlayerEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void _DMoviePlayerEvents_MouseUpEventHandler(object sender, _DMoviePlayerEvents_MouseUpEvent e);
+
+    public class _DMoviePlayerEvents_OnPlayingEvent
+    {
+        public double iPos;
+
+        public _DMoviePlayerEvents_OnPlayingEvent(double iPos)
+        {
+            this.iPos = iPos;
+        }
+    }
+
+    public delegate void _DMoviePlayerEvents_OnPlayingEventHandler(object sender, _DMoviePlayerEvents_OnPlayingEvent e);
+
+    public class _DMoviePlayerEvents_OnStreamingBufferedEvent
+    {
+        public int iBufferSize;
+
+        public _DMoviePlayerEvents_OnStreamingBufferedEvent(int iBufferSize)
+        {
+            this.iBufferSize = iBufferSize;
+        }
+    }
+
+    public delegate void _DMoviePlayerEvents_OnStreamingBufferedEventHandler(object sender, _DMoviePlayerEvents_OnStreamingBufferedEvent e);
+
+    public class _DMoviePlayerEvents_OnStreamingErrorMsgEvent
+    {
+        public string strErrorMsg;
+
+        public _DMoviePlayerEvents_OnStreamingErrorMsgEvent(string strErrorMsg)
+        {
+            this.strErrorMsg = strErrorMsg;
+        }
+    }
+
+    public delegate void _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler(object sender, _DMoviePlayerEvents_OnStreamingErrorMsgEvent e);
+
+    public class _DMoviePlayerEvents_OnStreamingStatusEvent
+    {
+        public string strStatus;
+
+        public _DMoviePlayerEvents_OnStreamingStatusEvent(string strStatus)
+        {
+            this.strStatus = strStatus;
+        }
+    }
+
+    public delegate void _DMoviePlayerEvents_OnStreamingStatusEventHandler(object sender, _DMoviePlayerEvents_OnStreamingStatusEvent e);
+
+    public class _DMoviePlayerEvents_FullScreenKeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+
+        public _DMoviePlayerEvents_FullScreenKeyUpEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void _DMoviePlayerEvents_FullScreenKeyUpEventHandler(object sender, _DMoviePlayerEvents_FullScreenKeyUpEvent e);
+
+    public class _DMoviePlayerEvents_FullScreenKeyDownEvent
+    {
+        public short keyCode;
+        public short shift;
+
+        public _DMoviePlayerEvents_FullScreenKeyDownEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void _DMoviePlayerEvents_FullScreenKeyDownEventHandler(object sender, _DMoviePlayerEvents_FullScreenKeyDownEvent e);
+
+    /// <summary>
+    /// The sink that CreateSink hands to the control's connection point. The control calls one
+    /// method here per event; each builds the argument object and raises the matching event on
+    /// the AxMoviePlayer it was made for, with that wrapper as the sender.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxMoviePlayerEventMulticaster : MOVIEPLAYERLib._DMoviePlayerEvents
+    {
+        private AxMoviePlayer parent;
+
+        public AxMoviePlayerEventMulticaster(AxMoviePlayer parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void OnCompleted()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnCompleted(this.parent, e);
+        }
+
+        public virtual void DblClick()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnDblClick(this.parent, e);
+        }
+
+        public virtual void Click()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnClickEvent(this.parent, e);
+        }
+
+        public virtual void MouseMove(short button, short shift, int x, int y)
+        {
+            _DMoviePlayerEvents_MouseMoveEvent e = new _DMoviePlayerEvents_MouseMoveEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseMoveEvent(this.parent, e);
+        }
+
+        public virtual void MouseDown(short button, short shift, int x, int y)
+        {
+            _DMoviePlayerEvents_MouseDownEvent e = new _DMoviePlayerEvents_MouseDownEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseDownEvent(this.parent, e);
+        }
+
+        public virtual void MouseUp(short button, short shift, int x, int y)
+        {
+            _DMoviePlayerEvents_MouseUpEvent e = new _DMoviePlayerEvents_MouseUpEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseUpEvent(this.parent, e);
+        }
+
+        public virtual void OnPlaying(double iPos)
+        {
+            _DMoviePlayerEvents_OnPlayingEvent e = new _DMoviePlayerEvents_OnPlayingEvent(iPos);
+            this.parent.RaiseOnOnPlaying(this.parent, e);
+        }
+
+        public virtual void MouseEnter()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnMouseEnterEvent(this.parent, e);
+        }
+
+        public virtual void MouseLeave()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnMouseLeaveEvent(this.parent, e);
+        }
+
+        public virtual void OnStreamingBuffered(int iBufferSize)
+        {
+            _DMoviePlayerEvents_OnStreamingBufferedEvent e = new _DMoviePlayerEvents_OnStreamingBufferedEvent(iBufferSize);
+            this.parent.RaiseOnOnStreamingBuffered(this.parent, e);
+        }
+
+        public virtual void OnStreamingErrorMsg(string strErrorMsg)
+        {
+            _DMoviePlayerEvents_OnStreamingErrorMsgEvent e = new _DMoviePlayerEvents_OnStreamingErrorMsgEvent(strErrorMsg);
+            this.parent.RaiseOnOnStreamingErrorMsg(this.parent, e);
+        }
+
+        public virtual void OnStreamingStatus(string strStatus)
+        {
+            _DMoviePlayerEvents_OnStreamingStatusEvent e = new _DMoviePlayerEvents_OnStreamingStatusEvent(strStatus);
+            this.parent.RaiseOnOnStreamingStatus(this.parent, e);
+        }
+
+        public virtual void FullScreenKeyUp(short keyCode, short shift)
+        {
+            _DMoviePlayerEvents_FullScreenKeyUpEvent e = new _DMoviePlayerEvents_FullScreenKeyUpEvent(keyCode, shift);
+            this.parent.RaiseOnFullScreenKeyUp(this.parent, e);
+        }
+
+        public virtual void FullScreenKeyDown(short keyCode, short shift)
+        {
+            _DMoviePlayerEvents_FullScreenKeyDownEvent e = new _DMoviePlayerEvents_FullScreenKeyDownEvent(keyCode, shift);
+            this.parent.RaiseOnFullScreenKeyDown(this.parent, e);
+        }
+
+        public virtual void SelRectDrawn()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnSelRectDrawn(this.parent, e);
+        }
+    }
 }
