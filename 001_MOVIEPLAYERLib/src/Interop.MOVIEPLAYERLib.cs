@@ -1123,9 +1123,11 @@ namespace MOVIEPLAYERLib
     
     /// <summary>
     /// The events of _DMoviePlayerEvents as .NET events, one per method with that method's
-    /// parameters. MoviePlayerClass implements it.
+    /// parameters. MoviePlayerClass implements it, and the runtime joins its events to the control
+    /// through the provider that ComEventInterface names.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DMoviePlayerEvents), typeof(_DMoviePlayerEvents_EventProvider))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface _DMoviePlayerEvents_Event
     {
@@ -1204,5 +1206,428 @@ namespace MOVIEPLAYERLib
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DMoviePlayerEvents_SelRectDrawnEventHandler();
+    
+    /// <summary>
+    /// Joins the events of _DMoviePlayerEvents_Event to the control. The runtime creates one with
+    /// the COM object; the first handler finds the control's connection point for
+    /// _DMoviePlayerEvents and Advises one sink, and each add or remove changes that sink's
+    /// delegate for the event. Dispose Unadvises the sink.
+    /// </summary>
+    internal sealed class _DMoviePlayerEvents_EventProvider : _DMoviePlayerEvents_Event, System.IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer container;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+        private _DMoviePlayerEvents_SinkHelper sink;
+        private int cookie;
+        
+        public _DMoviePlayerEvents_EventProvider(object source)
+        {
+            this.container = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source;
+        }
+        
+        private void Advise()
+        {
+            if (this.sink == null)
+            {
+                System.Guid iid = typeof(_DMoviePlayerEvents).GUID;
+                this.container.FindConnectionPoint(ref iid, out this.connectionPoint);
+                this.sink = new _DMoviePlayerEvents_SinkHelper();
+                this.connectionPoint.Advise(this.sink, out this.cookie);
+            }
+        }
+        
+        public event _DMoviePlayerEvents_OnCompletedEventHandler OnCompleted
+        {
+            add
+            {
+                this.Advise();
+                this.sink.OnCompletedDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.OnCompletedDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_DblClickEventHandler DblClick
+        {
+            add
+            {
+                this.Advise();
+                this.sink.DblClickDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.DblClickDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_ClickEventHandler Click
+        {
+            add
+            {
+                this.Advise();
+                this.sink.ClickDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.ClickDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_MouseMoveEventHandler MouseMove
+        {
+            add
+            {
+                this.Advise();
+                this.sink.MouseMoveDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.MouseMoveDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_MouseDownEventHandler MouseDown
+        {
+            add
+            {
+                this.Advise();
+                this.sink.MouseDownDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.MouseDownDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_MouseUpEventHandler MouseUp
+        {
+            add
+            {
+                this.Advise();
+                this.sink.MouseUpDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.MouseUpDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_OnPlayingEventHandler OnPlaying
+        {
+            add
+            {
+                this.Advise();
+                this.sink.OnPlayingDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.OnPlayingDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_MouseEnterEventHandler MouseEnter
+        {
+            add
+            {
+                this.Advise();
+                this.sink.MouseEnterDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.MouseEnterDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_MouseLeaveEventHandler MouseLeave
+        {
+            add
+            {
+                this.Advise();
+                this.sink.MouseLeaveDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.MouseLeaveDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_OnStreamingBufferedEventHandler OnStreamingBuffered
+        {
+            add
+            {
+                this.Advise();
+                this.sink.OnStreamingBufferedDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.OnStreamingBufferedDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler OnStreamingErrorMsg
+        {
+            add
+            {
+                this.Advise();
+                this.sink.OnStreamingErrorMsgDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.OnStreamingErrorMsgDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_OnStreamingStatusEventHandler OnStreamingStatus
+        {
+            add
+            {
+                this.Advise();
+                this.sink.OnStreamingStatusDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.OnStreamingStatusDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_FullScreenKeyUpEventHandler FullScreenKeyUp
+        {
+            add
+            {
+                this.Advise();
+                this.sink.FullScreenKeyUpDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.FullScreenKeyUpDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_FullScreenKeyDownEventHandler FullScreenKeyDown
+        {
+            add
+            {
+                this.Advise();
+                this.sink.FullScreenKeyDownDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.FullScreenKeyDownDelegate -= value;
+                }
+            }
+        }
+        
+        public event _DMoviePlayerEvents_SelRectDrawnEventHandler SelRectDrawn
+        {
+            add
+            {
+                this.Advise();
+                this.sink.SelRectDrawnDelegate += value;
+            }
+            remove
+            {
+                if (this.sink != null)
+                {
+                    this.sink.SelRectDrawnDelegate -= value;
+                }
+            }
+        }
+        
+        public void Dispose()
+        {
+            if (this.sink != null)
+            {
+                this.connectionPoint.Unadvise(this.cookie);
+                this.sink = null;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// The sink that _DMoviePlayerEvents_EventProvider Advises: each method the control calls
+    /// calls the delegate for that event when there is one.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    internal sealed class _DMoviePlayerEvents_SinkHelper : _DMoviePlayerEvents
+    {
+        public _DMoviePlayerEvents_OnCompletedEventHandler OnCompletedDelegate;
+        public _DMoviePlayerEvents_DblClickEventHandler DblClickDelegate;
+        public _DMoviePlayerEvents_ClickEventHandler ClickDelegate;
+        public _DMoviePlayerEvents_MouseMoveEventHandler MouseMoveDelegate;
+        public _DMoviePlayerEvents_MouseDownEventHandler MouseDownDelegate;
+        public _DMoviePlayerEvents_MouseUpEventHandler MouseUpDelegate;
+        public _DMoviePlayerEvents_OnPlayingEventHandler OnPlayingDelegate;
+        public _DMoviePlayerEvents_MouseEnterEventHandler MouseEnterDelegate;
+        public _DMoviePlayerEvents_MouseLeaveEventHandler MouseLeaveDelegate;
+        public _DMoviePlayerEvents_OnStreamingBufferedEventHandler OnStreamingBufferedDelegate;
+        public _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler OnStreamingErrorMsgDelegate;
+        public _DMoviePlayerEvents_OnStreamingStatusEventHandler OnStreamingStatusDelegate;
+        public _DMoviePlayerEvents_FullScreenKeyUpEventHandler FullScreenKeyUpDelegate;
+        public _DMoviePlayerEvents_FullScreenKeyDownEventHandler FullScreenKeyDownDelegate;
+        public _DMoviePlayerEvents_SelRectDrawnEventHandler SelRectDrawnDelegate;
+        
+        public void OnCompleted()
+        {
+            if (this.OnCompletedDelegate != null)
+            {
+                this.OnCompletedDelegate();
+            }
+        }
+        
+        public void DblClick()
+        {
+            if (this.DblClickDelegate != null)
+            {
+                this.DblClickDelegate();
+            }
+        }
+        
+        public void Click()
+        {
+            if (this.ClickDelegate != null)
+            {
+                this.ClickDelegate();
+            }
+        }
+        
+        public void MouseMove(short button, short shift, int x, int y)
+        {
+            if (this.MouseMoveDelegate != null)
+            {
+                this.MouseMoveDelegate(button, shift, x, y);
+            }
+        }
+        
+        public void MouseDown(short button, short shift, int x, int y)
+        {
+            if (this.MouseDownDelegate != null)
+            {
+                this.MouseDownDelegate(button, shift, x, y);
+            }
+        }
+        
+        public void MouseUp(short button, short shift, int x, int y)
+        {
+            if (this.MouseUpDelegate != null)
+            {
+                this.MouseUpDelegate(button, shift, x, y);
+            }
+        }
+        
+        public void OnPlaying(double iPos)
+        {
+            if (this.OnPlayingDelegate != null)
+            {
+                this.OnPlayingDelegate(iPos);
+            }
+        }
+        
+        public void MouseEnter()
+        {
+            if (this.MouseEnterDelegate != null)
+            {
+                this.MouseEnterDelegate();
+            }
+        }
+        
+        public void MouseLeave()
+        {
+            if (this.MouseLeaveDelegate != null)
+            {
+                this.MouseLeaveDelegate();
+            }
+        }
+        
+        public void OnStreamingBuffered(int iBufferSize)
+        {
+            if (this.OnStreamingBufferedDelegate != null)
+            {
+                this.OnStreamingBufferedDelegate(iBufferSize);
+            }
+        }
+        
+        public void OnStreamingErrorMsg(string strErrorMsg)
+        {
+            if (this.OnStreamingErrorMsgDelegate != null)
+            {
+                this.OnStreamingErrorMsgDelegate(strErrorMsg);
+            }
+        }
+        
+        public void OnStreamingStatus(string strStatus)
+        {
+            if (this.OnStreamingStatusDelegate != null)
+            {
+                this.OnStreamingStatusDelegate(strStatus);
+            }
+        }
+        
+        public void FullScreenKeyUp(short keyCode, short shift)
+        {
+            if (this.FullScreenKeyUpDelegate != null)
+            {
+                this.FullScreenKeyUpDelegate(keyCode, shift);
+            }
+        }
+        
+        public void FullScreenKeyDown(short keyCode, short shift)
+        {
+            if (this.FullScreenKeyDownDelegate != null)
+            {
+                this.FullScreenKeyDownDelegate(keyCode, shift);
+            }
+        }
+        
+        public void SelRectDrawn()
+        {
+            if (this.SelRectDrawnDelegate != null)
+            {
+                this.SelRectDrawnDelegate();
+            }
+        }
+    }
 }
 #pragma warning restore CS1591
