@@ -1429,9 +1429,10 @@ namespace AxMOVIEPLAYERLib
         /// </summary>
         internal void RaiseOnClickEvent(object sender, EventArgs e)
         {
-            if (this.onClickEvent != null)
+            EventHandler handler = this.onClickEvent;
+            if (handler != null)
             {
-                this.onClickEvent(sender, e);
+                handler(sender, e);
             }
         }
 
@@ -1441,9 +1442,10 @@ namespace AxMOVIEPLAYERLib
         /// </summary>
         internal void RaiseOnDblClick(object sender, EventArgs e)
         {
-            if (this.onDblClick != null)
+            EventHandler handler = this.onDblClick;
+            if (handler != null)
             {
-                this.onDblClick(sender, e);
+                handler(sender, e);
             }
         }
 
@@ -1452,57 +1454,64 @@ namespace AxMOVIEPLAYERLib
         /// </summary>
         internal void RaiseOnFullScreenKeyDown(object sender, _DMoviePlayerEvents_FullScreenKeyDownEvent e)
         {
-            if (this.onFullScreenKeyDown != null)
+            _DMoviePlayerEvents_FullScreenKeyDownEventHandler handler = this.onFullScreenKeyDown;
+            if (handler != null)
             {
-                this.onFullScreenKeyDown(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnFullScreenKeyUp(object sender, _DMoviePlayerEvents_FullScreenKeyUpEvent e)
         {
-            if (this.onFullScreenKeyUp != null)
+            _DMoviePlayerEvents_FullScreenKeyUpEventHandler handler = this.onFullScreenKeyUp;
+            if (handler != null)
             {
-                this.onFullScreenKeyUp(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DMoviePlayerEvents_MouseDownEvent e)
         {
-            if (this.onMouseDownEvent != null)
+            _DMoviePlayerEvents_MouseDownEventHandler handler = this.onMouseDownEvent;
+            if (handler != null)
             {
-                this.onMouseDownEvent(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnMouseEnterEvent(object sender, EventArgs e)
         {
-            if (this.onMouseEnterEvent != null)
+            EventHandler handler = this.onMouseEnterEvent;
+            if (handler != null)
             {
-                this.onMouseEnterEvent(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnMouseLeaveEvent(object sender, EventArgs e)
         {
-            if (this.onMouseLeaveEvent != null)
+            EventHandler handler = this.onMouseLeaveEvent;
+            if (handler != null)
             {
-                this.onMouseLeaveEvent(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender, _DMoviePlayerEvents_MouseMoveEvent e)
         {
-            if (this.onMouseMoveEvent != null)
+            _DMoviePlayerEvents_MouseMoveEventHandler handler = this.onMouseMoveEvent;
+            if (handler != null)
             {
-                this.onMouseMoveEvent(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DMoviePlayerEvents_MouseUpEvent e)
         {
-            if (this.onMouseUpEvent != null)
+            _DMoviePlayerEvents_MouseUpEventHandler handler = this.onMouseUpEvent;
+            if (handler != null)
             {
-                this.onMouseUpEvent(sender, e);
+                handler(sender, e);
             }
         }
 
@@ -1512,49 +1521,55 @@ namespace AxMOVIEPLAYERLib
         /// </summary>
         internal void RaiseOnOnCompleted(object sender, EventArgs e)
         {
-            if (this.onOnCompleted != null)
+            EventHandler handler = this.onOnCompleted;
+            if (handler != null)
             {
-                this.onOnCompleted(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnOnPlaying(object sender, _DMoviePlayerEvents_OnPlayingEvent e)
         {
-            if (this.onOnPlaying != null)
+            _DMoviePlayerEvents_OnPlayingEventHandler handler = this.onOnPlaying;
+            if (handler != null)
             {
-                this.onOnPlaying(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnOnStreamingBuffered(object sender, _DMoviePlayerEvents_OnStreamingBufferedEvent e)
         {
-            if (this.onOnStreamingBuffered != null)
+            _DMoviePlayerEvents_OnStreamingBufferedEventHandler handler = this.onOnStreamingBuffered;
+            if (handler != null)
             {
-                this.onOnStreamingBuffered(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnOnStreamingErrorMsg(object sender, _DMoviePlayerEvents_OnStreamingErrorMsgEvent e)
         {
-            if (this.onOnStreamingErrorMsg != null)
+            _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler handler = this.onOnStreamingErrorMsg;
+            if (handler != null)
             {
-                this.onOnStreamingErrorMsg(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnOnStreamingStatus(object sender, _DMoviePlayerEvents_OnStreamingStatusEvent e)
         {
-            if (this.onOnStreamingStatus != null)
+            _DMoviePlayerEvents_OnStreamingStatusEventHandler handler = this.onOnStreamingStatus;
+            if (handler != null)
             {
-                this.onOnStreamingStatus(sender, e);
+                handler(sender, e);
             }
         }
 
         internal void RaiseOnSelRectDrawn(object sender, EventArgs e)
         {
-            if (this.onSelRectDrawn != null)
+            EventHandler handler = this.onSelRectDrawn;
+            if (handler != null)
             {
-                this.onSelRectDrawn(sender, e);
+                handler(sender, e);
             }
         }
 
