@@ -9,17 +9,16 @@ namespace MOVIEPLAYERLib {
     /// </summary>
     [ComImport()]
     [Guid("4764E363-C107-4D2E-AEFD-50F8F8122375")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DMoviePlayer {
         
         /// <summary>
         /// Every member is called through IDispatch by its DispId, so each number must match the
         /// control's type library. Member order and C# names do not affect dispatch. Changing a
-        /// DispId calls a different method or fails. The interface attributes carry flags 4112,
-        /// which is 0x1000 (dispatchable) plus 0x10 (hidden), and interface type 2, which is
-        /// InterfaceIsIDispatch. InternalCall means no member has a managed body; the interop layer
-        /// supplies the call.
+        /// DispId calls a different method or fails. The interface attributes mark it hidden and
+        /// dispatchable, and of type InterfaceIsIDispatch. InternalCall means no member has a
+        /// managed body; the interop layer supplies the call.
         /// </summary>
         [DispId(54)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
