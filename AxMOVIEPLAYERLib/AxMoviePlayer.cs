@@ -1670,7 +1670,7 @@ namespace AxMOVIEPLAYERLib
             }
         }
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x1d)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(29)]
         public virtual short AudioChannels
         {
             get
@@ -1691,7 +1691,7 @@ namespace AxMOVIEPLAYERLib
             }
         }
 
-        [DispId(0x11), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(17), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual short AudioRenderer
         {
             get
@@ -1712,7 +1712,7 @@ namespace AxMOVIEPLAYERLib
             }
         }
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x1c)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(28)]
         public virtual int AudioSampleRate
         {
             get
@@ -1733,7 +1733,7 @@ namespace AxMOVIEPLAYERLib
             }
         }
 
-        [DispId(0x1f), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(31), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual short AudioStreamCount
         {
             get
@@ -1754,7 +1754,7 @@ namespace AxMOVIEPLAYERLib
             }
         }
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x22)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(34)]
         public virtual string AudioStreamFormat
         {
             get
@@ -1775,7 +1775,7 @@ namespace AxMOVIEPLAYERLib
             }
         }
 
-        [DispId(0x1b), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(27), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int VideoBitrate
         {
             get
@@ -1821,7 +1821,7 @@ namespace AxMOVIEPLAYERLib
             }
         }
 
-        [DispId(0x14), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(20), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual short ClearFullScreenKey
         {
             get
@@ -1842,7 +1842,7 @@ namespace AxMOVIEPLAYERLib
             }
         }
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x15)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(21)]
         public virtual short ClearFullScreenMouseButton
         {
             get
@@ -1863,7 +1863,7 @@ namespace AxMOVIEPLAYERLib
             }
         }
 
-        [DispId(0x16), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(22), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual short ClearFullScreenType
         {
             get
