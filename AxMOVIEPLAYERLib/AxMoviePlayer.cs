@@ -72,38 +72,38 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onOnCompleted;
+                EventHandler current = this.onOnCompleted;
                 // Retry until no other thread has replaced the list between the read and the swap.
                 // Otherwise two concurrent subscriptions could overwrite each other and one
                 // handler would be lost.
                 do
                 {
-                    handler = handler2;
+                    handler = current;
                     // Delegate.Combine returns a new list and leaves the old one untouched, so the
                     // snapshot in handler stays valid for the comparison.
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
+                    EventHandler updated = (EventHandler) Delegate.Combine(handler, value);
                     // The swap succeeds only when the field still holds handler. On success it
                     // returns handler and the loop ends. On failure it returns the newer list, and
                     // the loop runs again from that list.
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onOnCompleted, handler3, handler);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onOnCompleted, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             // Removing a handler that was never added leaves the list unchanged. Removing the last
             // one sets the field back to null, which the Raise method treats as no subscribers.
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onOnCompleted;
+                EventHandler current = this.onOnCompleted;
                 do
                 {
-                    handler = handler2;
+                    handler = current;
                     // When the same handler was added more than once, Delegate.Remove drops only
                     // its last occurrence, so a handler added twice must be removed twice.
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onOnCompleted, handler3, handler);
+                    EventHandler updated = (EventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onOnCompleted, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -116,26 +116,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onDblClick;
+                EventHandler current = this.onDblClick;
                 do
                 {
-                    handler = handler2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onDblClick, handler3, handler);
+                    handler = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onDblClick, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onDblClick;
+                EventHandler current = this.onDblClick;
                 do
                 {
-                    handler = handler2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onDblClick, handler3, handler);
+                    handler = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onDblClick, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -148,26 +148,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onClickEvent;
+                EventHandler current = this.onClickEvent;
                 do
                 {
-                    handler = handler2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onClickEvent, handler3, handler);
+                    handler = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onClickEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onClickEvent;
+                EventHandler current = this.onClickEvent;
                 do
                 {
-                    handler = handler2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onClickEvent, handler3, handler);
+                    handler = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onClickEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -180,26 +180,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 _DMoviePlayerEvents_MouseMoveEventHandler handler;
-                _DMoviePlayerEvents_MouseMoveEventHandler handler2 = this.onMouseMoveEvent;
+                _DMoviePlayerEvents_MouseMoveEventHandler current = this.onMouseMoveEvent;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_MouseMoveEventHandler handler3 = (_DMoviePlayerEvents_MouseMoveEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseMoveEventHandler>(ref this.onMouseMoveEvent, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_MouseMoveEventHandler updated = (_DMoviePlayerEvents_MouseMoveEventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseMoveEventHandler>(ref this.onMouseMoveEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 _DMoviePlayerEvents_MouseMoveEventHandler handler;
-                _DMoviePlayerEvents_MouseMoveEventHandler handler2 = this.onMouseMoveEvent;
+                _DMoviePlayerEvents_MouseMoveEventHandler current = this.onMouseMoveEvent;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_MouseMoveEventHandler handler3 = (_DMoviePlayerEvents_MouseMoveEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseMoveEventHandler>(ref this.onMouseMoveEvent, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_MouseMoveEventHandler updated = (_DMoviePlayerEvents_MouseMoveEventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseMoveEventHandler>(ref this.onMouseMoveEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -212,26 +212,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 _DMoviePlayerEvents_MouseDownEventHandler handler;
-                _DMoviePlayerEvents_MouseDownEventHandler handler2 = this.onMouseDownEvent;
+                _DMoviePlayerEvents_MouseDownEventHandler current = this.onMouseDownEvent;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_MouseDownEventHandler handler3 = (_DMoviePlayerEvents_MouseDownEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseDownEventHandler>(ref this.onMouseDownEvent, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_MouseDownEventHandler updated = (_DMoviePlayerEvents_MouseDownEventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseDownEventHandler>(ref this.onMouseDownEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 _DMoviePlayerEvents_MouseDownEventHandler handler;
-                _DMoviePlayerEvents_MouseDownEventHandler handler2 = this.onMouseDownEvent;
+                _DMoviePlayerEvents_MouseDownEventHandler current = this.onMouseDownEvent;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_MouseDownEventHandler handler3 = (_DMoviePlayerEvents_MouseDownEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseDownEventHandler>(ref this.onMouseDownEvent, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_MouseDownEventHandler updated = (_DMoviePlayerEvents_MouseDownEventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseDownEventHandler>(ref this.onMouseDownEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -244,26 +244,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 _DMoviePlayerEvents_MouseUpEventHandler handler;
-                _DMoviePlayerEvents_MouseUpEventHandler handler2 = this.onMouseUpEvent;
+                _DMoviePlayerEvents_MouseUpEventHandler current = this.onMouseUpEvent;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_MouseUpEventHandler handler3 = (_DMoviePlayerEvents_MouseUpEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseUpEventHandler>(ref this.onMouseUpEvent, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_MouseUpEventHandler updated = (_DMoviePlayerEvents_MouseUpEventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseUpEventHandler>(ref this.onMouseUpEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 _DMoviePlayerEvents_MouseUpEventHandler handler;
-                _DMoviePlayerEvents_MouseUpEventHandler handler2 = this.onMouseUpEvent;
+                _DMoviePlayerEvents_MouseUpEventHandler current = this.onMouseUpEvent;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_MouseUpEventHandler handler3 = (_DMoviePlayerEvents_MouseUpEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseUpEventHandler>(ref this.onMouseUpEvent, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_MouseUpEventHandler updated = (_DMoviePlayerEvents_MouseUpEventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_MouseUpEventHandler>(ref this.onMouseUpEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -276,26 +276,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 _DMoviePlayerEvents_OnPlayingEventHandler handler;
-                _DMoviePlayerEvents_OnPlayingEventHandler handler2 = this.onOnPlaying;
+                _DMoviePlayerEvents_OnPlayingEventHandler current = this.onOnPlaying;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_OnPlayingEventHandler handler3 = (_DMoviePlayerEvents_OnPlayingEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_OnPlayingEventHandler>(ref this.onOnPlaying, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_OnPlayingEventHandler updated = (_DMoviePlayerEvents_OnPlayingEventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_OnPlayingEventHandler>(ref this.onOnPlaying, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 _DMoviePlayerEvents_OnPlayingEventHandler handler;
-                _DMoviePlayerEvents_OnPlayingEventHandler handler2 = this.onOnPlaying;
+                _DMoviePlayerEvents_OnPlayingEventHandler current = this.onOnPlaying;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_OnPlayingEventHandler handler3 = (_DMoviePlayerEvents_OnPlayingEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_OnPlayingEventHandler>(ref this.onOnPlaying, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_OnPlayingEventHandler updated = (_DMoviePlayerEvents_OnPlayingEventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_OnPlayingEventHandler>(ref this.onOnPlaying, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -308,26 +308,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onMouseEnterEvent;
+                EventHandler current = this.onMouseEnterEvent;
                 do
                 {
-                    handler = handler2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onMouseEnterEvent, handler3, handler);
+                    handler = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onMouseEnterEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onMouseEnterEvent;
+                EventHandler current = this.onMouseEnterEvent;
                 do
                 {
-                    handler = handler2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onMouseEnterEvent, handler3, handler);
+                    handler = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onMouseEnterEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -340,26 +340,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onMouseLeaveEvent;
+                EventHandler current = this.onMouseLeaveEvent;
                 do
                 {
-                    handler = handler2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onMouseLeaveEvent, handler3, handler);
+                    handler = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onMouseLeaveEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onMouseLeaveEvent;
+                EventHandler current = this.onMouseLeaveEvent;
                 do
                 {
-                    handler = handler2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onMouseLeaveEvent, handler3, handler);
+                    handler = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onMouseLeaveEvent, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -372,26 +372,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 _DMoviePlayerEvents_OnStreamingBufferedEventHandler handler;
-                _DMoviePlayerEvents_OnStreamingBufferedEventHandler handler2 = this.onOnStreamingBuffered;
+                _DMoviePlayerEvents_OnStreamingBufferedEventHandler current = this.onOnStreamingBuffered;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_OnStreamingBufferedEventHandler handler3 = (_DMoviePlayerEvents_OnStreamingBufferedEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingBufferedEventHandler>(ref this.onOnStreamingBuffered, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_OnStreamingBufferedEventHandler updated = (_DMoviePlayerEvents_OnStreamingBufferedEventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingBufferedEventHandler>(ref this.onOnStreamingBuffered, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 _DMoviePlayerEvents_OnStreamingBufferedEventHandler handler;
-                _DMoviePlayerEvents_OnStreamingBufferedEventHandler handler2 = this.onOnStreamingBuffered;
+                _DMoviePlayerEvents_OnStreamingBufferedEventHandler current = this.onOnStreamingBuffered;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_OnStreamingBufferedEventHandler handler3 = (_DMoviePlayerEvents_OnStreamingBufferedEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingBufferedEventHandler>(ref this.onOnStreamingBuffered, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_OnStreamingBufferedEventHandler updated = (_DMoviePlayerEvents_OnStreamingBufferedEventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingBufferedEventHandler>(ref this.onOnStreamingBuffered, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -404,26 +404,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler handler;
-                _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler handler2 = this.onOnStreamingErrorMsg;
+                _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler current = this.onOnStreamingErrorMsg;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler handler3 = (_DMoviePlayerEvents_OnStreamingErrorMsgEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingErrorMsgEventHandler>(ref this.onOnStreamingErrorMsg, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler updated = (_DMoviePlayerEvents_OnStreamingErrorMsgEventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingErrorMsgEventHandler>(ref this.onOnStreamingErrorMsg, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler handler;
-                _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler handler2 = this.onOnStreamingErrorMsg;
+                _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler current = this.onOnStreamingErrorMsg;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler handler3 = (_DMoviePlayerEvents_OnStreamingErrorMsgEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingErrorMsgEventHandler>(ref this.onOnStreamingErrorMsg, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler updated = (_DMoviePlayerEvents_OnStreamingErrorMsgEventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingErrorMsgEventHandler>(ref this.onOnStreamingErrorMsg, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -435,26 +435,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 _DMoviePlayerEvents_OnStreamingStatusEventHandler handler;
-                _DMoviePlayerEvents_OnStreamingStatusEventHandler handler2 = this.onOnStreamingStatus;
+                _DMoviePlayerEvents_OnStreamingStatusEventHandler current = this.onOnStreamingStatus;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_OnStreamingStatusEventHandler handler3 = (_DMoviePlayerEvents_OnStreamingStatusEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingStatusEventHandler>(ref this.onOnStreamingStatus, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_OnStreamingStatusEventHandler updated = (_DMoviePlayerEvents_OnStreamingStatusEventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingStatusEventHandler>(ref this.onOnStreamingStatus, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 _DMoviePlayerEvents_OnStreamingStatusEventHandler handler;
-                _DMoviePlayerEvents_OnStreamingStatusEventHandler handler2 = this.onOnStreamingStatus;
+                _DMoviePlayerEvents_OnStreamingStatusEventHandler current = this.onOnStreamingStatus;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_OnStreamingStatusEventHandler handler3 = (_DMoviePlayerEvents_OnStreamingStatusEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingStatusEventHandler>(ref this.onOnStreamingStatus, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_OnStreamingStatusEventHandler updated = (_DMoviePlayerEvents_OnStreamingStatusEventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_OnStreamingStatusEventHandler>(ref this.onOnStreamingStatus, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -467,26 +467,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 _DMoviePlayerEvents_FullScreenKeyUpEventHandler handler;
-                _DMoviePlayerEvents_FullScreenKeyUpEventHandler handler2 = this.onFullScreenKeyUp;
+                _DMoviePlayerEvents_FullScreenKeyUpEventHandler current = this.onFullScreenKeyUp;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_FullScreenKeyUpEventHandler handler3 = (_DMoviePlayerEvents_FullScreenKeyUpEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_FullScreenKeyUpEventHandler>(ref this.onFullScreenKeyUp, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_FullScreenKeyUpEventHandler updated = (_DMoviePlayerEvents_FullScreenKeyUpEventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_FullScreenKeyUpEventHandler>(ref this.onFullScreenKeyUp, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 _DMoviePlayerEvents_FullScreenKeyUpEventHandler handler;
-                _DMoviePlayerEvents_FullScreenKeyUpEventHandler handler2 = this.onFullScreenKeyUp;
+                _DMoviePlayerEvents_FullScreenKeyUpEventHandler current = this.onFullScreenKeyUp;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_FullScreenKeyUpEventHandler handler3 = (_DMoviePlayerEvents_FullScreenKeyUpEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_FullScreenKeyUpEventHandler>(ref this.onFullScreenKeyUp, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_FullScreenKeyUpEventHandler updated = (_DMoviePlayerEvents_FullScreenKeyUpEventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_FullScreenKeyUpEventHandler>(ref this.onFullScreenKeyUp, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -499,26 +499,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 _DMoviePlayerEvents_FullScreenKeyDownEventHandler handler;
-                _DMoviePlayerEvents_FullScreenKeyDownEventHandler handler2 = this.onFullScreenKeyDown;
+                _DMoviePlayerEvents_FullScreenKeyDownEventHandler current = this.onFullScreenKeyDown;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_FullScreenKeyDownEventHandler handler3 = (_DMoviePlayerEvents_FullScreenKeyDownEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_FullScreenKeyDownEventHandler>(ref this.onFullScreenKeyDown, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_FullScreenKeyDownEventHandler updated = (_DMoviePlayerEvents_FullScreenKeyDownEventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_FullScreenKeyDownEventHandler>(ref this.onFullScreenKeyDown, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 _DMoviePlayerEvents_FullScreenKeyDownEventHandler handler;
-                _DMoviePlayerEvents_FullScreenKeyDownEventHandler handler2 = this.onFullScreenKeyDown;
+                _DMoviePlayerEvents_FullScreenKeyDownEventHandler current = this.onFullScreenKeyDown;
                 do
                 {
-                    handler = handler2;
-                    _DMoviePlayerEvents_FullScreenKeyDownEventHandler handler3 = (_DMoviePlayerEvents_FullScreenKeyDownEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DMoviePlayerEvents_FullScreenKeyDownEventHandler>(ref this.onFullScreenKeyDown, handler3, handler);
+                    handler = current;
+                    _DMoviePlayerEvents_FullScreenKeyDownEventHandler updated = (_DMoviePlayerEvents_FullScreenKeyDownEventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<_DMoviePlayerEvents_FullScreenKeyDownEventHandler>(ref this.onFullScreenKeyDown, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
@@ -531,26 +531,26 @@ namespace AxMOVIEPLAYERLib
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onSelRectDrawn;
+                EventHandler current = this.onSelRectDrawn;
                 do
                 {
-                    handler = handler2;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onSelRectDrawn, handler3, handler);
+                    handler = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onSelRectDrawn, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.onSelRectDrawn;
+                EventHandler current = this.onSelRectDrawn;
                 do
                 {
-                    handler = handler2;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.onSelRectDrawn, handler3, handler);
+                    handler = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(handler, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onSelRectDrawn, updated, handler);
                 }
-                while (handler2 != handler);
+                while (current != handler);
             }
         }
 
