@@ -4,14 +4,14 @@ using MOVIEPLAYERLib;
 using Stubs;
 using Xunit;
 
-// Each job through AxMoviePlayer with the stand-in control attached. The players are not disposed:
-// AxHost's Dispose releases its control as a COM object, which the stand-in is not.
-public class PlayerJobTests
+// What a program does with AxMoviePlayer, with the stand-in control attached. The players are not
+// disposed: AxHost's Dispose releases its control as a COM object, which the stand-in is not.
+public class PlayerTests
 {
     private readonly MoviePlayerStandIn control = new MoviePlayerStandIn();
     private readonly AxMoviePlayer player = new AxMoviePlayer();
 
-    public PlayerJobTests()
+    public PlayerTests()
     {
         this.control.AttachTo(this.player);
     }
